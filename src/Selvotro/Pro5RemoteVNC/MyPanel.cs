@@ -1,6 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Drawing;
+using Vnc.Display;
 
 namespace Selvotro.Pro5RemoteVNC
 {

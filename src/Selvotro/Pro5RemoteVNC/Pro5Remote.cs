@@ -333,6 +333,7 @@ namespace Selvotro.Pro5RemoteVNC
                 this.Close();
                 return;
             }
+            this.conn.Password = newpassword.Password;
 
             // The log is named after the executable and kept in a "log" folder beside it. Opening
             // it this way replaces the previous run's file.
