@@ -1174,14 +1174,14 @@ namespace Selvotro.Pro5RemoteVNC
                         if(this.capslockon)
                         {
                             mybutton.Text = new string(new char[] { keychar });
-                            // char + int gives an int, so the tag becomes a boxed int here rather
-                            // than the designer's string. For example, 'A' (65) gets tag 97.
-                            mybutton.Tag = keychar + 32; // a->z
+                            // The tag becomes a boxed int here rather than the designer's string.
+                            // For example, 'A' (65) gets tag 65.
+                            mybutton.Tag = (int)keychar; // A->Z
                         }
                         else
                         {
                             mybutton.Text = new string(new char[] { (char)(keychar + 32) });
-                            mybutton.Tag = (int)keychar; // A->Z
+                            mybutton.Tag = keychar + 32; // a->z
                         }
                     }
                 }
