@@ -71,6 +71,9 @@ namespace Selvotro.Pro5RemoteVNC
 			int x = control.Left + this.curX;
 			int y = control.Top  + this.curY;
 			control.Location = new System.Drawing.Point(x,y);
+			// The grab point is under the pointer again: the offset is used once, until the next move.
+			curX = 0;
+			curY = 0;
 		}
 		///	<summary>
 		///	移動対象の取得

@@ -1254,6 +1254,11 @@ namespace Selvotro.Pro5RemoteVNC
             this.mousetimer.Enabled=false;
         }
 
+        private void mousetimer_Tick(object sender, EventArgs e)
+        {
+            this.mMove.ToNewPosition();
+        }
+
         private void Pro5Remote_MouseUp(object sender, MouseEventArgs e)
         {
             // The release is sent whatever SendMouseClicks says, so a press never sent can still
@@ -3636,6 +3641,10 @@ namespace Selvotro.Pro5RemoteVNC
             this.timer1.Interval = 1500;
             this.timer1.Tick += new EventHandler(this.timer1_Tick);
             // 
+            // mousetimer
+            // 
+            this.mousetimer.Tick += new EventHandler(this.mousetimer_Tick);
+            // 
             // lblmachine
             // 
             this.lblmachine.Anchor = AnchorStyles.Top;
@@ -3747,11 +3756,14 @@ namespace Selvotro.Pro5RemoteVNC
             this.TransparencyKey = Color.Purple;
             this.Load += new EventHandler(this.Pro5Remote_Load);
             this.MouseUp += new MouseEventHandler(this.Form_MouseUp);
+            this.MouseUp += new MouseEventHandler(this.mouseUp);
             this.FormClosed += new FormClosedEventHandler(this.Pro5Remote_FormClosed);
             this.MouseDown += new MouseEventHandler(this.Form_MouseDown);
+            this.MouseDown += new MouseEventHandler(this.mouseDown);
             this.KeyPress += new KeyPressEventHandler(this.Pro5Remote_KeyPress);
             this.FormClosing += new FormClosingEventHandler(this.Pro5Remote_FormClosing);
             this.MouseMove += new MouseEventHandler(this.Form_MouseMove);
+            this.MouseMove += new MouseEventHandler(this.mouseMove);
             this.KeyDown += new KeyEventHandler(this.Pro5Remote_KeyDown);
             this.panel1.ResumeLayout(false);
             ((ISupportInitialize)(this.mybutton14)).EndInit();
