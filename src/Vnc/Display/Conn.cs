@@ -365,15 +365,15 @@ namespace Vnc.Display
             }
         }
 
-        private static bool SameBytes(byte[] a, byte[] b)
+        /// <summary>
+        /// Compares blue, green and red of each pixel; the fourth byte is padding, which GDI+ may
+        /// read back as 255.
+        /// </summary>
+        private static bool SameBytes(byte[] row, byte[] pattern)
         {
-            if(a.Length != b.Length)
+            for(int i = 0; i < row.Length; i++)
             {
-                return false;
-            }
-            for(int i = 0; i < a.Length; i++)
-            {
-                if(a[i] != b[i])
+                if(i % 4 != 3 && row[i] != pattern[i])
                 {
                     return false;
                 }
