@@ -1337,7 +1337,7 @@ namespace Selvotro.Pro5RemoteVNC
 
         /// <summary>
         /// Polls the progress once a second. Steps between ticks are never shown. The menus are
-        /// disabled only if a tick sees the flag set while progress is still 0.
+        /// disabled while a tick sees the flag set.
         /// </summary>
         private void FileDownloadTimer_Tick(object sender, EventArgs e)
         {
@@ -1346,7 +1346,7 @@ namespace Selvotro.Pro5RemoteVNC
             this.fileUploadStatus1.Refresh();
             this.fileUploadStatus1.Visible = this.downloading_flag;
 
-            if (downloading_flag == true && this.percent_complete == 0)
+            if (downloading_flag == true)
             {
                 this.windowNewMenu.Enabled = false;
                 this.windowFileTransferMenu.Enabled = false;
