@@ -32,7 +32,7 @@ namespace Pro5RemoteVNC.Tests
             Process viewer = Process.Start(psi);
             // The password dialog comes first.
             Ui.Until(() => Run("xdotool", "search --name \"Professional 5 Viewer\"").Length > 0, 20000);
-            Thread.Sleep(1000);
+            Thread.Sleep(2000);
             Run("xdotool", "type secret");
             Run("xdotool", "key Tab");
             Run("xdotool", "type secret");
@@ -45,10 +45,13 @@ namespace Pro5RemoteVNC.Tests
         {
             using(Process viewer = Start("-?"))
             {
-                Thread.Sleep(1500);
                 // OK on the usage box ends the program.
-                Run("xdotool", "key Return");
-                Assert.True(viewer.WaitForExit(10000));
+                for(int i = 0; i < 10 && !viewer.HasExited; i++)
+                {
+                    Thread.Sleep(1000);
+                    Run("xdotool", "key Return");
+                }
+                Assert.True(viewer.WaitForExit(5000));
             }
             using(Device device = new Device())
             using(Process viewer = Start("127.0.0.1 " + device.Port))

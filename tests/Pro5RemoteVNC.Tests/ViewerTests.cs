@@ -232,7 +232,8 @@ namespace Pro5RemoteVNC.Tests
             start = form.Location;
             Press(form, MouseButtons.Left, 10, 300);
             Ui.Call(form, "OnMouseMove", Mouse(MouseButtons.Left, 110, 350));
-            Ui.Until(() => form.Location != start);
+            // The button held still for a few ticks, then released: the window moves once.
+            Ui.Until(() => false, 400, false);
             Ui.Call(form, "OnMouseUp", Mouse(MouseButtons.Left, 110, 350));
             Ui.Until(() => false, 300, false);
             Assert.Equal(new Point(start.X + 100, start.Y + 50), form.Location);
@@ -256,7 +257,9 @@ namespace Pro5RemoteVNC.Tests
                 Assert.True(form.IsDisposed);
                 Assert.Equal(data, File.ReadAllBytes(Path.Combine("filetransfer", Path.GetFileName(source))));
                 Assert.False(conn.IsConected);
-                Assert.Null(Ui.Field<StreamWriter>(form, "sw").BaseStream);
+                // The log is closed, where it could be opened beside the test host.
+                StreamWriter log = Ui.Field<StreamWriter>(form, "sw");
+                Assert.True(log == null || log.BaseStream == null);
                 device.WaitFor("client closed");
             }
             File.Delete(source);

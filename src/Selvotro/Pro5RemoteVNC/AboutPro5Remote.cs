@@ -15,7 +15,7 @@ namespace Selvotro.Pro5RemoteVNC
 		public AboutPro5Remote()
 		{
 			Text				= "About";
-			StartPosition		= FormStartPosition.CenterParent;
+			StartPosition		= FormStartPosition.CenterScreen;
 			FormBorderStyle		= FormBorderStyle.FixedDialog;
 			MinimizeBox			= false;
 			MaximizeBox			= false;
