@@ -92,11 +92,7 @@ namespace Pro5RemoteVNC.Tests
         [Fact]
         public void File_transfer_writes_the_file_with_progress_to_100()
         {
-            string source = Path.GetTempFileName();
-            byte[] data = new byte[3 * 4096 + 100];
-            new Random(5).NextBytes(data);
-            File.WriteAllBytes(source, data);
-            using(Device device = new Device(file: source))
+            using(Device device = new Device(fileSize: 3 * 4096 + 100))
             {
                 Conn conn = Connect(device);
                 List<int> progress = new List<int>();
@@ -105,18 +101,15 @@ namespace Pro5RemoteVNC.Tests
                 conn.WriteBytes(RfbProtoUtil.GetFileTransferEventMsg(), RfbCliMsgType.FileTransferReq);
                 Ui.Until(() => { lock(progress) return progress.Contains(100); });
                 Assert.Equal(new[] { 0, 33, 66, 99, 100 }, progress);
-                Assert.Equal(data, File.ReadAllBytes(Path.Combine("filetransfer", Path.GetFileName(source))));
+                Assert.Equal(device.FileData, device.Received());
                 conn.Stop();
             }
-            File.Delete(source);
         }
 
         [Fact]
         public void A_transfer_cut_off_still_ends_with_100()
         {
-            string source = Path.GetTempFileName();
-            File.WriteAllBytes(source, new byte[20 * 4096]);
-            using(Device device = new Device(file: source, chunkDelay: 200))
+            using(Device device = new Device(fileSize: 20 * 4096, chunkDelay: 200))
             {
                 Conn conn = Connect(device);
                 List<int> progress = new List<int>();
@@ -129,7 +122,6 @@ namespace Pro5RemoteVNC.Tests
                 Assert.True(progress.Count < 21);
                 Assert.False(conn.IsConected);
             }
-            File.Delete(source);
         }
     }
 }

@@ -19,14 +19,33 @@ namespace Pro5RemoteVNC.Tests
         private readonly List<string> lines = new List<string>();
         private int seen;
 
-        public Device(string name = "MCW001", string password = null, string file = null, int chunkDelay = 0)
+        /// <summary>
+        /// The file the device sends on request: fileSize random bytes in a temporary file.
+        /// </summary>
+        public readonly byte[] FileData;
+
+        public Device(string name = "MCW001", string password = null, int fileSize = -1, int chunkDelay = 0)
         {
             this.Server = new Pro5DeviceServer(this);
             this.Server.Name = name;
             this.Server.Password = password;
-            this.Server.FilePath = file;
+            if(fileSize >= 0)
+            {
+                this.FileData = new byte[fileSize];
+                new Random(fileSize).NextBytes(this.FileData);
+                this.Server.FilePath = Path.GetTempFileName();
+                File.WriteAllBytes(this.Server.FilePath, this.FileData);
+            }
             this.Server.ChunkDelay = chunkDelay;
             this.Server.Start(0);
+        }
+
+        /// <summary>
+        /// What the viewer wrote of the device's file.
+        /// </summary>
+        public byte[] Received()
+        {
+            return File.ReadAllBytes(Path.Combine("filetransfer", Path.GetFileName(this.Server.FilePath)));
         }
 
         public int Port
@@ -87,6 +106,10 @@ namespace Pro5RemoteVNC.Tests
         protected override void Dispose(bool disposing)
         {
             this.Server.Stop();
+            if(this.FileData != null)
+            {
+                File.Delete(this.Server.FilePath);
+            }
             base.Dispose(disposing);
         }
     }

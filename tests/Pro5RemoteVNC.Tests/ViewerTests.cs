@@ -149,11 +149,7 @@ namespace Pro5RemoteVNC.Tests
         [Fact]
         public void File_transfer_shows_progress_and_greys_the_menus_while_it_runs()
         {
-            string source = Path.GetTempFileName();
-            byte[] data = new byte[40 * 4096];
-            new Random(7).NextBytes(data);
-            File.WriteAllBytes(source, data);
-            using(Device device = new Device(file: source, chunkDelay: 60))
+            using(Device device = new Device(fileSize: 40 * 4096, chunkDelay: 60))
             {
                 Pro5Remote form = Ui.Viewer(device);
                 ToolStripMenuItem[] menus = { Ui.Field<ToolStripMenuItem>(form, "windowNewMenu"),
@@ -162,10 +158,9 @@ namespace Pro5RemoteVNC.Tests
                 menus[1].PerformClick();
                 Ui.Until(() => overlay.Visible && menus.All(m => !m.Enabled));
                 Ui.Until(() => !overlay.Visible && menus.All(m => m.Enabled));
-                Assert.Equal(data, File.ReadAllBytes(Path.Combine("filetransfer", Path.GetFileName(source))));
+                Assert.Equal(device.FileData, device.Received());
                 form.Close();
             }
-            File.Delete(source);
         }
 
         [Fact]
@@ -243,11 +238,7 @@ namespace Pro5RemoteVNC.Tests
         [Fact]
         public void Exit_waits_for_a_running_transfer_and_stops_the_connection()
         {
-            string source = Path.GetTempFileName();
-            byte[] data = new byte[30 * 4096];
-            new Random(9).NextBytes(data);
-            File.WriteAllBytes(source, data);
-            using(Device device = new Device(file: source, chunkDelay: 50))
+            using(Device device = new Device(fileSize: 30 * 4096, chunkDelay: 50))
             {
                 Pro5Remote form = Ui.Viewer(device);
                 Conn conn = Ui.Field<Conn>(form, "conn");
@@ -255,14 +246,13 @@ namespace Pro5RemoteVNC.Tests
                 Ui.Until(() => Ui.Field<bool>(form, "downloading_flag"));
                 Ui.Call(Ui.Field<PictureBox>(form, "pictureExit"), "OnMouseClick", Mouse(MouseButtons.Left, 5, 5));
                 Assert.True(form.IsDisposed);
-                Assert.Equal(data, File.ReadAllBytes(Path.Combine("filetransfer", Path.GetFileName(source))));
+                Assert.Equal(device.FileData, device.Received());
                 Assert.False(conn.IsConected);
                 // The log is closed, where it could be opened beside the test host.
                 StreamWriter log = Ui.Field<StreamWriter>(form, "sw");
                 Assert.True(log == null || log.BaseStream == null);
                 device.WaitFor("client closed");
             }
-            File.Delete(source);
         }
     }
 }
