@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -251,6 +252,18 @@ namespace Pro5RemoteVNC.Tests
                 // The log is closed, where it could be opened beside the test host.
                 StreamWriter log = Ui.Field<StreamWriter>(form, "sw");
                 Assert.True(log == null || log.BaseStream == null);
+                device.WaitFor("client closed");
+            }
+            // A transfer that the device stops sending is waited for 10 s, not for ever.
+            using(Device device = new Device(fileSize: 3 * 4096, chunkDelay: 60000))
+            {
+                Pro5Remote form = Ui.Viewer(device);
+                Ui.Field<ToolStripMenuItem>(form, "windowFileTransferMenu").PerformClick();
+                Ui.Until(() => Ui.Field<bool>(form, "downloading_flag"));
+                Stopwatch waited = Stopwatch.StartNew();
+                Ui.Call(Ui.Field<PictureBox>(form, "pictureExit"), "OnMouseClick", Mouse(MouseButtons.Left, 5, 5));
+                Assert.True(form.IsDisposed);
+                Assert.InRange(waited.ElapsedMilliseconds, 8000, 20000);
                 device.WaitFor("client closed");
             }
         }

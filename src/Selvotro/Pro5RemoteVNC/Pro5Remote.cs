@@ -59,6 +59,7 @@ namespace Selvotro.Pro5RemoteVNC
 
         private bool downloading_flag = false;
         private int percent_complete = 0;
+        private DateTime last_transfer_update = DateTime.MinValue;
 
         private bool toKeyUpCtrl = false;
         private bool toKeyUpAlt = false;
@@ -495,6 +496,7 @@ namespace Selvotro.Pro5RemoteVNC
         /// </summary>
         public void OnFileTransferUpdate(int percent)
         {
+            this.last_transfer_update = DateTime.Now;
             if(percent > 100)
                 percent = 100;
 
@@ -1323,13 +1325,13 @@ namespace Selvotro.Pro5RemoteVNC
             catch
             {
             }
-            // Blocks the UI thread in 1 s steps while a transfer runs. Once a transfer has
-            // started, only OnFileTransferUpdate reaching 100 clears downloading_flag and lets the
-            // close go on.
+            // Blocks the UI thread in 1 s steps while a transfer runs, until OnFileTransferUpdate
+            // reaches 100 and clears downloading_flag, or until no progress has come for 10 s.
+            // Stopping the connection then cuts a stalled transfer off.
             this.Cursor = Cursors.WaitCursor;
 
-            // Wait on FileTransfer to finish if its running
-            while (downloading_flag == true)
+            // Wait on FileTransfer to finish while the device still sends it
+            while (downloading_flag == true && DateTime.Now - this.last_transfer_update < TimeSpan.FromSeconds(10))
             {
                 Thread.Sleep(1000);
             }
