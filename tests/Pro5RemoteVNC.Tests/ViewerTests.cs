@@ -44,6 +44,11 @@ namespace Pro5RemoteVNC.Tests
                 Ui.Call(form, "OnKeyPress", new KeyPressEventArgs('\b'));
                 Ui.Call(form, "OnKeyDown", new KeyEventArgs(Keys.F5));
                 device.Expect("key down 0x61", "key up 0x61", "key down 0xff08", "key up 0xff08", "key down 0xffc2", "key up 0xffc2");
+                // Enter is sent once, as its keysym: the character that follows it is not sent.
+                KeyEventArgs enter = new KeyEventArgs(Keys.Return);
+                Ui.Call(form, "OnKeyDown", enter);
+                Assert.True(enter.SuppressKeyPress);
+                device.Expect("key down 0xff0d", "key up 0xff0d");
             }
         }
 

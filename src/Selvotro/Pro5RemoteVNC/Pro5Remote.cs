@@ -765,7 +765,8 @@ namespace Selvotro.Pro5RemoteVNC
             Keys Modifiers = e.Modifiers;
             bool shift = e.Shift;
 
-            TranslateKeyto_VNC_XK_Key(keycode);
+            // A key sent here as a keysym is not sent again as a character by Pro5Remote_KeyPress.
+            e.SuppressKeyPress = TranslateKeyto_VNC_XK_Key(keycode);
         }
 
         /// <summary>
