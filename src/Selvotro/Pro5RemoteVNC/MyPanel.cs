@@ -62,7 +62,9 @@ namespace Selvotro.Pro5RemoteVNC
 			try {
 				if (_Conn != null) {
 					//コントローラに描画を依頼
-					_Conn.DrawImage(CreateGraphics(), ClientRectangle);
+					using (Graphics g = CreateGraphics()) {
+						_Conn.DrawImage(g, ClientRectangle);
+					}
 				}
 			} catch (Exception) {
 			}
