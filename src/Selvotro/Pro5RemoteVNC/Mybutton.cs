@@ -225,6 +225,7 @@ namespace Selvotro.Pro5RemoteVNC
 
 			//ビットマップをそのまま描く。
 			pe.Graphics.DrawImageUnscaled(_Bitmap, 0, 0);
+			_Bitmap.Dispose();
 
 			//内部に移した絵の上から赤枠などを描く。
 			if (_MouseDwn) {

@@ -569,8 +569,10 @@ namespace Selvotro.Pro5RemoteVNC
                 MessageBox.Show("Image saved as " + fileName, "Screen Capture", MessageBoxButtons.OK);
                 this.Cursor = Cursors.Default;
             }
-            catch
+            catch(Exception ex)
             {
+                this.Cursor = Cursors.Default;
+                MessageBox.Show(ex.Message, "Screen Capture", MessageBoxButtons.OK);
             }
         }
 
@@ -591,12 +593,13 @@ namespace Selvotro.Pro5RemoteVNC
                 this.conn.WriteBytes(PointerEventMsg, RfbCliMsgType.SetEncodings);
                 this.FileDownloadTimer.Enabled = true;
             }
-            catch(Exception)
+            catch(Exception ex)
             {
-                // On a failed write, the flag stays false so closing does not wait, and progress
-                // is marked as done.
+                // On a failed write, the flag stays false so closing does not wait, progress is
+                // marked as done, and the user is told.
                 this.downloading_flag = false;
                 this.percent_complete = 100;
+                MessageBox.Show(ex.Message, "File Transfer", MessageBoxButtons.OK);
             }
         }
 
@@ -1097,10 +1100,10 @@ namespace Selvotro.Pro5RemoteVNC
 
             UInt32 k = Convert.ToUInt32(btn.Tag.ToString());
 
-            this.SendKey(16, true);
+            this.SendKey(ShiftKey, true);
             // send the key
             this.TranslateKeyto_VNC_XK_Key((Keys)k);
-            this.SendKey(16, false);
+            this.SendKey(ShiftKey, false);
         }
 
         private void button_Click(Object sender, EventArgs e)
